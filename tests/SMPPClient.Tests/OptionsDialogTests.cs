@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SMPPClient;
 using Xunit;
 
 namespace SMPPClient.Tests
